@@ -70,10 +70,32 @@ namespace ProConOS_eCLR
         }
 
         /// <summary>
-        /// Cyclic step called by the runtime; its body is empty, so a cycle changes no field.
+        /// Cyclic step called by the runtime; with start set, it splits inStr at ',' and, where
+        /// there are three parts, writes them into srtStr ordered by the INT each reads as.
         /// </summary>
         public void rctor()
         {
+            outBool = false;
+            if (!start)
+                return;
+            string text = inStr;
+            string[] parts = text.Split(',');
+            strLen = (System.Int16)text.Length;
+            barNum = (System.Int16)parts.Length;
+            if (parts.Length != 3)
+                return;
+            subStr1 = parts[0];
+            subStr2 = parts[1];
+            subStr3 = parts[2];
+            System.Int16.TryParse(parts[0], out subStr1int);
+            System.Int16.TryParse(parts[1], out subStr2int);
+            System.Int16.TryParse(parts[2], out subStr3int);
+            Array.Sort(new[] { subStr1int, subStr2int, subStr3int }, parts);
+            subStr1H = parts[0];
+            SubStr2H = parts[1];
+            SubStr3H = parts[2];
+            srtStr = string.Join(",", parts);
+            outBool = true;
         }
     }
 }
